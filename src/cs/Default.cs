@@ -9,7 +9,7 @@ namespace HttpModule
     {
         protected HtmlForm form1;
         protected Literal uiOutput;
-        protected RadioButton dlgknrd;
+        protected RadioButton uiRadioButton;
 
         protected void Page_Load(object sender, EventArgs e)
         {
